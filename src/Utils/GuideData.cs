@@ -29,8 +29,8 @@ namespace Solribex.Maquina.Controladores.ControladorVeiculo.ModeloApresentacao.U
         public uint EdegeIDBufferCount { get; set; }
         public uint CurrentEdge { get; set; }
         public float CurrentEdgeDistance { get; set; }
-        public PolyLine2D LinhaAb { get; set; }
-        public PolyLine2D CurrentPolyline { get; set; }
+        public PolyLine2D? LinhaAb { get; set; }
+        public PolyLine2D? CurrentPolyline { get; set; }
         /// <summary>
         /// Created with 24 up front, so the node exists from construction.
         /// </summary>
